@@ -22,7 +22,7 @@ namespace ImmuneProcedure.SArticle {
                 base(binding, remoteAddress) {
         }
         
-        public bool AttrUpdate(SharedLibrary.DB.V3.DB_ArticleAttr item) {
+        public bool AttrUpdate(ImmuneProcedure.SArticle.DB_ArticleAttr item) {
             return base.Channel.AttrUpdate(item);
         }
         
@@ -30,19 +30,19 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.AttrDelete(ID);
         }
         
-        public SharedLibrary.DB.R_remain[] StockGetRemainReport(string inArticleID, int deptID) {
+        public ImmuneProcedure.SArticle.R_remain[] StockGetRemainReport(string inArticleID, int deptID) {
             return base.Channel.StockGetRemainReport(inArticleID, deptID);
         }
         
-        public SharedLibrary.DB.R_remain[] StockGetRemain(string inArticleTypeID, string inArticleID, int deptID) {
+        public ImmuneProcedure.SArticle.R_remain[] StockGetRemain(string inArticleTypeID, string inArticleID, int deptID) {
             return base.Channel.StockGetRemain(inArticleTypeID, inArticleID, deptID);
         }
         
-        public SharedLibrary.CmbClass[] StockGetCmbRemain(int deptID, string articleID) {
+        public ImmuneProcedure.SArticle.CmbClass[] StockGetCmbRemain(int deptID, string articleID) {
             return base.Channel.StockGetCmbRemain(deptID, articleID);
         }
         
-        public void StockInsert(SharedLibrary.DB.V3.DB_ArticleStock item) {
+        public void StockInsert(ImmuneProcedure.SArticle.DB_ArticleStock item) {
             base.Channel.StockInsert(item);
         }
         
@@ -54,7 +54,7 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.StockGetV(ID);
         }
         
-        public SharedLibrary.DB.V3.DB_ArticleUnit[] UnitQueryByPage(string key, int deptID, int pageSize, int index) {
+        public ImmuneProcedure.SArticle.DB_ArticleUnit[] UnitQueryByPage(string key, int deptID, int pageSize, int index) {
             return base.Channel.UnitQueryByPage(key, deptID, pageSize, index);
         }
         
@@ -62,23 +62,23 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.UnitGetCount(key, deptID);
         }
         
-        public SharedLibrary.CmbClass[] UnitGetCmb(int deptID) {
+        public ImmuneProcedure.SArticle.CmbClass[] UnitGetCmb(int deptID) {
             return base.Channel.UnitGetCmb(deptID);
         }
         
-        public SharedLibrary.DB.V3.DB_ArticleUnit UnitGet(int ID) {
+        public ImmuneProcedure.SArticle.DB_ArticleUnit UnitGet(int ID) {
             return base.Channel.UnitGet(ID);
         }
         
-        public int UnitInsert(SharedLibrary.DB.V3.DB_ArticleUnit item) {
+        public int UnitInsert(ImmuneProcedure.SArticle.DB_ArticleUnit item) {
             return base.Channel.UnitInsert(item);
         }
         
-        public void UnitInsertList(SharedLibrary.DB.V3.DB_ArticleUnit[] items) {
+        public void UnitInsertList(ImmuneProcedure.SArticle.DB_ArticleUnit[] items) {
             base.Channel.UnitInsertList(items);
         }
         
-        public bool UnitUpdate(SharedLibrary.DB.V3.DB_ArticleUnit item) {
+        public bool UnitUpdate(ImmuneProcedure.SArticle.DB_ArticleUnit item) {
             return base.Channel.UnitUpdate(item);
         }
         
@@ -90,7 +90,7 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.UnitDeleteList(IDList);
         }
         
-        public SharedLibrary.DB.V3.DB_ArticleType[] TypeQueryByPage(string name, string code, int deptID, int pageSize, int index) {
+        public ImmuneProcedure.SArticle.DB_ArticleType[] TypeQueryByPage(string name, string code, int deptID, int pageSize, int index) {
             return base.Channel.TypeQueryByPage(name, code, deptID, pageSize, index);
         }
         
@@ -98,23 +98,23 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.TypeGetCount(name, code, deptID);
         }
         
-        public SharedLibrary.CmbClass[] TypeGetCmb(int deptID) {
+        public ImmuneProcedure.SArticle.CmbClass[] TypeGetCmb(int deptID) {
             return base.Channel.TypeGetCmb(deptID);
         }
         
-        public SharedLibrary.DB.V3.DB_ArticleType TypeGet(int ID) {
+        public ImmuneProcedure.SArticle.DB_ArticleType TypeGet(int ID) {
             return base.Channel.TypeGet(ID);
         }
         
-        public int TypeInsert(SharedLibrary.DB.V3.DB_ArticleType item) {
+        public int TypeInsert(ImmuneProcedure.SArticle.DB_ArticleType item) {
             return base.Channel.TypeInsert(item);
         }
         
-        public void TypeInsertList(SharedLibrary.DB.V3.DB_ArticleType[] items) {
+        public void TypeInsertList(ImmuneProcedure.SArticle.DB_ArticleType[] items) {
             base.Channel.TypeInsertList(items);
         }
         
-        public bool TypeUpdate(SharedLibrary.DB.V3.DB_ArticleType item) {
+        public bool TypeUpdate(ImmuneProcedure.SArticle.DB_ArticleType item) {
             return base.Channel.TypeUpdate(item);
         }
         
@@ -134,11 +134,11 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.AttrGetCount(name, code, deptID);
         }
         
-        public SharedLibrary.CmbClass[] AttrGetCmb(int deptID, string inTypeID) {
+        public ImmuneProcedure.SArticle.CmbClass[] AttrGetCmb(int deptID, string inTypeID) {
             return base.Channel.AttrGetCmb(deptID, inTypeID);
         }
         
-        public SharedLibrary.DB.V3.DB_ArticleAttr AttrGet(int ID) {
+        public ImmuneProcedure.SArticle.DB_ArticleAttr AttrGet(int ID) {
             return base.Channel.AttrGet(ID);
         }
         
@@ -146,7 +146,7 @@ namespace ImmuneProcedure.SArticle {
             return base.Channel.AttrGetV(ID);
         }
         
-        public int AttrInsert(SharedLibrary.DB.V3.DB_ArticleAttr item) {
+        public int AttrInsert(ImmuneProcedure.SArticle.DB_ArticleAttr item) {
             return base.Channel.AttrInsert(item);
         }
         

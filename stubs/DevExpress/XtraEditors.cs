@@ -66,7 +66,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A combo box whose EditValue is the selected item, or the typed text when no item is
-    /// selected. An index outside the items selects nothing.
+    /// selected. An index outside the items selects nothing, and so does text typed over an item.
     /// </summary>
     public class ComboBoxEdit : ComboBox
     {
@@ -79,7 +79,11 @@ namespace DevExpress.XtraEditors
 
         public override int SelectedIndex
         {
-            get { return base.SelectedIndex; }
+            get
+            {
+                int index = base.SelectedIndex;
+                return index >= 0 && DropDownStyle == ComboBoxStyle.DropDown && Text != GetItemText(Items[index]) ? -1 : index;
+            }
             set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
         }
 

@@ -74,7 +74,7 @@ namespace ImmuneProcedure.Tests
         public void AddStoresTheProcedure()
         {
             fmImmuneEdit form = Open(0);
-            Assert.Subset(new[] { "圆环疫苗", "替米考星" }.ToHashSet(), Items(form, "comboBoxEdit2").ToHashSet());
+            Assert.Superset(new[] { "圆环疫苗", "替米考星" }.ToHashSet(), Items(form, "comboBoxEdit2").ToHashSet());
             Assert.DoesNotContain("乳猪料", Items(form, "comboBoxEdit2"));
             Type(form, "textEdit_name", "妊娠母猪圆环免疫");
             Pick(form, "comboBoxEdit_syear", 1);

@@ -117,9 +117,10 @@ namespace DevExpress.XtraEditors
             {
                 int old = SelectedIndex;
                 _editValue = value;
+                int index = SelectedIndex;
                 for (int i = 0; i < _buttons.Count; i++)
-                    _buttons[i].Checked = i == SelectedIndex;
-                if (SelectedIndex != old && SelectedIndexChanged != null)
+                    _buttons[i].Checked = i == index;
+                if (index != old && SelectedIndexChanged != null)
                     SelectedIndexChanged(this, EventArgs.Empty);
             }
         }
@@ -139,7 +140,7 @@ namespace DevExpress.XtraEditors
             _buttons.Add(button);
             Controls.Add(button);
             button.Checked = _buttons.Count - 1 == SelectedIndex;
-            OnLayout(new LayoutEventArgs(this, null));
+            PerformLayout();
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

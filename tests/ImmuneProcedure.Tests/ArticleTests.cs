@@ -33,11 +33,6 @@ namespace ImmuneProcedure.Tests
             return Farm.Articles.Values.SingleOrDefault(a => a.name == name);
         }
 
-        private static int UnitID(string name)
-        {
-            return Farm.Units[1].Single(u => u.name == name).ID;
-        }
-
         [Fact]
         public void AddStoresTheArticle()
         {
@@ -103,7 +98,7 @@ namespace ImmuneProcedure.Tests
 
             Assert.Equal(UnitID("盒"), Stored("伪狂犬疫苗").unitID);
             form = Open(0);
-            Assert.Contains("盒", Find<ComboBox>(form, "comboBoxEdit1").Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Contains("盒", Items(form, "comboBoxEdit1"));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using PigService;
@@ -53,14 +54,13 @@ namespace ImmuneProcedure.Tests
         public void Dispose()
         {
             _watcher.Dispose();
-            foreach (Form form in new List<Form>(OpenForms()))
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
         }
 
-        private static IEnumerable<Form> OpenForms()
+        protected static int UnitID(string name)
         {
-            foreach (Form form in Application.OpenForms)
-                yield return form;
+            return Farm.Units[1].Single(u => u.name == name).ID;
         }
 
         /// <summary>Pumps messages until the condition holds; fails after ten seconds.</summary>
@@ -85,6 +85,11 @@ namespace ImmuneProcedure.Tests
         protected static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        protected static string[] Items(Form form, string name)
+        {
+            return Find<ComboBox>(form, name).Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
         protected static void Type(Form form, string name, string text)

@@ -27,7 +27,7 @@ namespace ImmuneProcedure.Tests
             if (found != null)
                 return found.ID;
             int ID = Farm.NextID();
-            Farm.Articles[ID] = new V_ArticleAttr { ID = ID, name = name, typeID = typeID, deptID = 1, unitID = Farm.Units[1].Single(u => u.name == unit).ID };
+            Farm.Articles[ID] = new V_ArticleAttr { ID = ID, name = name, typeID = typeID, deptID = 1, unitID = UnitID(unit) };
             return ID;
         }
 
@@ -53,11 +53,6 @@ namespace ImmuneProcedure.Tests
         {
             Pick(form, "comboBoxEdit2", Combo(form, "comboBoxEdit2").FindStringExact(name));
             Pump(() => Find<Control>(form, "labelControl13").Text == unit);
-        }
-
-        private static string[] Items(Form form, string name)
-        {
-            return Combo(form, name).Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
         private DB_ImmuneProcedure Save(Form form)

@@ -195,7 +195,7 @@ namespace ImmuneProcedure
                 dB_ImmuneProcedure.ArticleID = ((CmbInfo)comboBoxEdit2.SelectedItem)._key;
                 dB_ImmuneProcedure.ArticleName = ((CmbInfo)comboBoxEdit2.SelectedItem)._text;
                 // The unit is taken from the label that _Async_afterRunning_ArticleInfo fills in.
-                // Until that lookup finishes, the label keeps its designer text "无".
+                // Until that lookup finishes, or when it fails, the label shows "无".
                 dB_ImmuneProcedure.ArticleUnit = labelControl13.Text;
                 dB_ImmuneProcedure.DeptID = UserAuth.deptID;
                 dB_ImmuneProcedure.CreateUser = UserAuth.userName;
@@ -296,6 +296,7 @@ namespace ImmuneProcedure
             }
             catch (Exception ex)
             {
+                _V_ArticleAttr = null;
                 _AsyncErrMsg = ex.Message;
             }
         }
@@ -303,8 +304,8 @@ namespace ImmuneProcedure
         private void _Async_afterRunning_ArticleInfo()
         {
 
-            // When the lookup fails, _V_ArticleAttr keeps its earlier value. This else branch
-            // therefore runs only if the service itself returned null.
+            // When the lookup fails or the service returns null, _V_ArticleAttr is null. The else
+            // branch then shows the error, and the previous vaccine's unit is not kept.
             if (_V_ArticleAttr != null)
             {
                 dB_ImmuneProcedure.ArticleName = _V_ArticleAttr.name;
@@ -314,6 +315,7 @@ namespace ImmuneProcedure
             }
             else
             {
+                labelControl13.Text = "无";
                 DevExpress.XtraEditors.XtraMessageBox.Show(_AsyncErrMsg);
             }
         }

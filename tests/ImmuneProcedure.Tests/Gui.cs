@@ -58,6 +58,21 @@ namespace ImmuneProcedure.Tests
                 form.Dispose();
         }
 
+        /// <summary>Runs the action with the article service down, then serves it again.</summary>
+        protected static void WithoutArticleService(Action action)
+        {
+            _article.Close();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                _article = new ServiceHost(new SArticleService(Farm));
+                _article.Open();
+            }
+        }
+
         protected static int UnitID(string name)
         {
             return Farm.Units[1].Single(u => u.name == name).ID;

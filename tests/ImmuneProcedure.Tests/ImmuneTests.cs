@@ -115,6 +115,19 @@ namespace ImmuneProcedure.Tests
         }
 
         [Fact]
+        public void AFailedVaccineLookupShowsTheErrorAndDropsThePreviousUnit()
+        {
+            fmImmuneEdit form = Open(0);
+            PickVaccine(form, "圆环疫苗", "头份");
+            WithoutArticleService(() =>
+            {
+                Pick(form, "comboBoxEdit2", Combo(form, "comboBoxEdit2").FindStringExact("替米考星"));
+                Pump(() => Boxes.Count > 0);
+            });
+            Assert.Equal("无", Find<Control>(form, "labelControl13").Text);
+        }
+
+        [Fact]
         public void TheTriggerListAndTheDayRangeFollowTheMode()
         {
             fmImmuneEdit form = Open(0);

@@ -115,6 +115,19 @@ namespace ImmuneProcedure.Tests
         }
 
         [Fact]
+        public void EditKeepsYearsBeforeTheCurrentOne()
+        {
+            int ID = Farm.NextID();
+            Farm.Procedures[ID] = new DB_ImmuneProcedure { ID = ID, Name = "往年圆环免疫", ImmuneType = 101, EffectTime = (Year - 2) * 10000 + 307, ExpireTime = (Year - 1) * 10000 + 1231,
+                ArticleID = _vaccine, UseTime = 1, UseApart = 0, UseAmount = 1m, TipsBegin = 0, TipsEnd = 0, DeptID = 1 };
+            fmImmuneEdit form = Open(ID);
+            Assert.Equal(new[] { (Year - 2) + "年", (Year - 1) + "年" }, new[] { Combo(form, "comboBoxEdit_syear").Text, Combo(form, "comboBoxEdit_eyear").Text });
+
+            DB_ImmuneProcedure stored = Save(form);
+            Assert.Equal(new int?[] { (Year - 2) * 10000 + 307, (Year - 1) * 10000 + 1231 }, new[] { stored.EffectTime, stored.ExpireTime });
+        }
+
+        [Fact]
         public void AFailedVaccineLookupShowsTheErrorAndDropsThePreviousUnit()
         {
             fmImmuneEdit form = Open(0);

@@ -178,7 +178,7 @@ namespace ImmuneProcedure
                 textEdit_end.Enabled = false;
             }
             if (dB_ImmuneProcedure != null && dB_ImmuneProcedure.ImmuneType != null)
-                comboBoxEdit_type.SelectedIndex = (dB_ImmuneProcedure.ImmuneType % 100 - 1) > -1 ? (int)((dB_ImmuneProcedure.ImmuneType % 100) - 1) : 0;
+                comboBoxEdit_type.SelectedIndex = (dB_ImmuneProcedure.ImmuneType % 100 - 1) > -1 && dB_ImmuneProcedure.ImmuneType % 100 <= comboBoxEdit_type.Properties.Items.Count ? (int)((dB_ImmuneProcedure.ImmuneType % 100) - 1) : 0;
             else
                 comboBoxEdit_type.SelectedIndex = 0;
         }

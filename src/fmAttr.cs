@@ -76,9 +76,8 @@ namespace ImmuneProcedure
                 this.textEdit5.Text = this._V_ArticleAttr.expiryWarn.ToString();
                 this.textEdit_defPrice.Text = this._V_ArticleAttr.defPrice.ToString();
                 this.comboBoxEdit2.Properties.Items.Clear();
-                int num = 0;
                 // Only the type whose ID is 3 is offered, so the type list has at most one item.
-                // num stays 0, which selects that item, or gives an empty combo when it is absent.
+                // Index 0 selects that item, or gives an empty combo when it is absent.
                 for (int i = 0; i < this._DB_ArticleAttrTypeList.Length; i++)
                 {
                     if (this._DB_ArticleAttrTypeList[i].ID == 3)
@@ -86,7 +85,7 @@ namespace ImmuneProcedure
                         this.comboBoxEdit2.Properties.Items.Add(new CmbInfo(this._DB_ArticleAttrTypeList[i].ID, this._DB_ArticleAttrTypeList[i].name));
                     }
                 }
-                this.comboBoxEdit2.SelectedIndex = num;
+                this.comboBoxEdit2.SelectedIndex = 0;
                 this.comboBoxEdit1.Properties.Items.Clear();
                 int index = 0;
                 for (int j = 0; j < this._DB_settingUnitList.Length; j++)
@@ -428,15 +427,15 @@ namespace ImmuneProcedure
                 this._V_ArticleAttr.name = this.textEdit1.Text.Trim();
                 // All numeric fields go through Parse, so an empty or non-numeric entry throws and
                 // is reported by the catch below. Nothing is saved in that case.
-                this._V_ArticleAttr.upper = new decimal?(decimal.Parse(this.textEdit3.Text.Trim()));
-                this._V_ArticleAttr.lower = new decimal?(decimal.Parse(this.textEdit4.Text.Trim()));
-                this._V_ArticleAttr.expiry = new int?(int.Parse(this.textEdit2.Text.Trim()));
-                this._V_ArticleAttr.expiryWarn = new int?(int.Parse(this.textEdit5.Text.Trim()));
+                this._V_ArticleAttr.upper = decimal.Parse(this.textEdit3.Text.Trim());
+                this._V_ArticleAttr.lower = decimal.Parse(this.textEdit4.Text.Trim());
+                this._V_ArticleAttr.expiry = int.Parse(this.textEdit2.Text.Trim());
+                this._V_ArticleAttr.expiryWarn = int.Parse(this.textEdit5.Text.Trim());
                 this._V_ArticleAttr.state = 0;
                 // Assumes the type combo has a selection. If the loaded list held no entry with ID
                 // 3, the combo is empty and the cast fails, which surfaces as the generic input
                 // error.
-                this._V_ArticleAttr.typeID = new int?(((CmbInfo) this.comboBoxEdit2.SelectedItem)._key);
+                this._V_ArticleAttr.typeID = ((CmbInfo) this.comboBoxEdit2.SelectedItem)._key;
                 // SelectedIndex is -1 when the user typed a unit that is not in the list, since
                 // this combo allows free text. The record then carries unitID 0 and the typed text
                 // in unitName.
@@ -447,15 +446,15 @@ namespace ImmuneProcedure
                 }
                 else
                 {
-                    this._V_ArticleAttr.unitID = new int?(((CmbInfo) this.comboBoxEdit1.SelectedItem)._key);
+                    this._V_ArticleAttr.unitID = ((CmbInfo) this.comboBoxEdit1.SelectedItem)._key;
                 }
-                this._V_ArticleAttr.defPrice = new decimal?(decimal.Parse(this.textEdit_defPrice.Text.Trim()));
+                this._V_ArticleAttr.defPrice = decimal.Parse(this.textEdit_defPrice.Text.Trim());
                 // Department and creator fields are overwritten from the current user on every
                 // save, including when an existing record is updated.
                 this._V_ArticleAttr.deptID = UserAuth.deptID;
                 this._V_ArticleAttr.createUser = UserAuth.userName;
                 this._V_ArticleAttr.createUserID = UserAuth.userID;
-                this._V_ArticleAttr.createTime = new DateTime?(DateTime.Now);
+                this._V_ArticleAttr.createTime = DateTime.Now;
             }
             catch (Exception)
             {

@@ -58,12 +58,12 @@ namespace ImmuneProcedure
             this._Async = new Async(this);
         }
 
-        private void _Async_afterRunning_getUnit()
+        private void _Async_afterRunning_getAttr()
         {
             // Each handler detaches itself before doing its work. The same Async instance is
             // reused for loading and saving, so a handler left attached would also run on the next
             // operation.
-            this._Async.afterRunning -= new Async.AfterRunning(this._Async_afterRunning_getUnit);
+            this._Async.afterRunning -= new Async.AfterRunning(this._Async_afterRunning_getAttr);
             // errMsg is set only by the background load. If it is non-empty, the fields and combos
             // are left at their designer defaults.
             if (string.IsNullOrEmpty(this.errMsg))
@@ -106,11 +106,11 @@ namespace ImmuneProcedure
             }
         }
 
-        private void _Async_running_getUnit()
+        private void _Async_running_getAttr()
         {
             // ID 0 marks a new record: the record fetch is skipped and the blank default object is
             // kept. Both lists are still loaded, because the combos depend on them.
-            this._Async.running -= new Async.Running(this._Async_running_getUnit);
+            this._Async.running -= new Async.Running(this._Async_running_getAttr);
             try
             {
                 if (this._V_ArticleAttr.ID != 0)
@@ -176,10 +176,10 @@ namespace ImmuneProcedure
             base.Dispose(disposing);
         }
 
-        private void GetUnit()
+        private void GetAttr()
         {
-            this._Async.running += new Async.Running(this._Async_running_getUnit);
-            this._Async.afterRunning += new Async.AfterRunning(this._Async_afterRunning_getUnit);
+            this._Async.running += new Async.Running(this._Async_running_getAttr);
+            this._Async.afterRunning += new Async.AfterRunning(this._Async_afterRunning_getAttr);
             this._Async.run();
         }
 
@@ -396,7 +396,7 @@ namespace ImmuneProcedure
             base.Icon = (Icon) manager.GetObject("$this.Icon");
             base.Name = "fmAttr";
             base.StartPosition = FormStartPosition.CenterParent;
-            base.Load += new EventHandler(this.resOp_Load);
+            base.Load += new EventHandler(this.fmAttr_Load);
             this.panelControl1.EndInit();
             this.panelControl1.ResumeLayout(false);
             this.panelControl2.EndInit();
@@ -414,12 +414,12 @@ namespace ImmuneProcedure
             base.ResumeLayout(false);
         }
 
-        private void resOp_Load(object sender, EventArgs e)
+        private void fmAttr_Load(object sender, EventArgs e)
         {
-            this.GetUnit();
+            this.GetAttr();
         }
 
-        private void SaveUnit()
+        private void SaveAttr()
         {
             try
             {
@@ -483,7 +483,7 @@ namespace ImmuneProcedure
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            this.SaveUnit();
+            this.SaveAttr();
         }
 
         private void simpleButton2_Click(object sender, EventArgs e)

@@ -406,11 +406,9 @@ namespace ImmuneProcedure
             {
                 if (dB_ImmuneProcedure.ID == 0)
                 {
-                    List<DB_ImmuneProcedure> list = new List<DB_ImmuneProcedure>();
-                    list.Add(dB_ImmuneProcedure);
                     // The insert service takes an array, so the single record is wrapped in a
-                    // one-item list.
-                    _AsyncErrMsg = sImmuneClient.InsertProcedure(list.ToArray());
+                    // one-item array.
+                    _AsyncErrMsg = sImmuneClient.InsertProcedure(new DB_ImmuneProcedure[] { dB_ImmuneProcedure });
                 }
                 else
                 {

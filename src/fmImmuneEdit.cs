@@ -370,11 +370,14 @@ namespace ImmuneProcedure
                 // from the current one is first added to both year lists, so that it is kept. Any
                 // other value not found falls back to index 0, which is "every".
                 foreach (int year in new int[] { dB_ImmuneProcedure.EffectTime.Value / 10000, dB_ImmuneProcedure.ExpireTime.Value / 10000 })
-                    if (year != 0 && comboBoxEdit_syear.Properties.Items.IndexOf(new CmbInfo(year, year + "年")) == -1)
+                {
+                    CmbInfo item = new CmbInfo(year, year + "年");
+                    if (year != 0 && comboBoxEdit_syear.Properties.Items.IndexOf(item) == -1)
                     {
-                        comboBoxEdit_syear.Properties.Items.Add(new CmbInfo(year, year + "年"));
-                        comboBoxEdit_eyear.Properties.Items.Add(new CmbInfo(year, year + "年"));
+                        comboBoxEdit_syear.Properties.Items.Add(item);
+                        comboBoxEdit_eyear.Properties.Items.Add(item);
                     }
+                }
                 int index1 = comboBoxEdit_syear.Properties.Items.IndexOf(new CmbInfo(dB_ImmuneProcedure.EffectTime.Value / 10000, dB_ImmuneProcedure.EffectTime.Value / 10000 + "年"));
                 int index2 = comboBoxEdit_eyear.Properties.Items.IndexOf(new CmbInfo(dB_ImmuneProcedure.ExpireTime.Value / 10000, dB_ImmuneProcedure.ExpireTime.Value / 10000 + "年"));
                 int index3 = comboBoxEdit_smonth.Properties.Items.IndexOf(new CmbInfo(dB_ImmuneProcedure.EffectTime.Value % 10000 / 100, (dB_ImmuneProcedure.EffectTime.Value % 10000 / 100) + "月"));
